@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+using System.Linq;
+
+namespace ArApp.Bff.Model.Content
+{
+    /// <summary>
+    /// Path plus optional parameters that form a content request address.
+    /// </summary>
+    public class ContentAddress
+    {
+        public string Path { get; set; }
+
+        public Dictionary<string, string> Parameters { get; set; }
+
+        /// <summary>
+        /// Parameters render as parameters[key]=value joined by &amp;; null or empty gives just
+        /// Path, e.g. "home" with {a:1} becomes "home?parameters[a]=1". Values are not URL-encoded.
+        /// </summary>
+        public override string ToString()
+            => Path + ((Parameters?.Count ?? 0) > 0 ?
+                "?" + string.Join("&", Parameters.Select(kv => $"parameters[{kv.Key}]={kv.Value}")) :
+                string.Empty);
+    }
+}
