@@ -13,7 +13,7 @@ public class WorkoutDetailContractData : WorkoutContractData
 	
 	public WorkoutAccess Access { get; set; }
 	
-	public RouteDetailContractData RecommendedRouteDetail { get; set; }
+	public WorkoutRoute RecommendedRouteDetail { get; set; }
 
 	public List<Instruction> Instructions { get; set; }
 

@@ -10,7 +10,7 @@ namespace ArApp.Bff.Model.Content.Response.WeeklyGoals;
 [Serializable]
 public class WeeklyGoalsOverviewTileViewModelContractData : IContentViewModelContractData
 {
-    public List<WeeklyGoalContractData> Goals { get; set; }
+    public List<WeeklyGoalRowViewModelContractData> Goals { get; set; }
 
     public WeeklyGoalsFullCompletionRewardContractData Reward { get; set; }
 

@@ -10,5 +10,5 @@ namespace ArApp.Bff.Model.Content.Response.WeeklyGoals;
 [Serializable]
 public class WeeklyGoalsTableViewModelContractData : IContentViewModelContractData
 {
-    public List<WeeklyGoalContractData> Data { get; set; }
+    public List<WeeklyGoalRowViewModelContractData> Data { get; set; }
 }

@@ -1,0 +1,9 @@
+namespace ArApp.Bff.Model.Response
+{
+    /// <summary>
+    /// One segment of a challenge.
+    /// </summary>
+    public class ChallengeContractSegmentItemData
+    {
+    }
+}

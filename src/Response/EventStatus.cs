@@ -1,0 +1,9 @@
+namespace ArApp.Bff.Model.Response
+{
+    /// <summary>
+    /// State of an event.
+    /// </summary>
+    public enum EventStatus
+    {
+    }
+}

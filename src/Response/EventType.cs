@@ -1,0 +1,9 @@
+namespace ArApp.Bff.Model.Response
+{
+    /// <summary>
+    /// Kind of event.
+    /// </summary>
+    public enum EventType
+    {
+    }
+}

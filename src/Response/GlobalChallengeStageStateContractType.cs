@@ -1,0 +1,9 @@
+namespace ArApp.Bff.Model.Response
+{
+    /// <summary>
+    /// State of a global challenge stage.
+    /// </summary>
+    public enum GlobalChallengeStageStateContractType
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ArApp.Bff.Model.Response
+{
+    /// <summary>
+    /// Kind of route segment.
+    /// </summary>
+    public enum RouteSegmentType
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ArApp.Bff.Model.Response
+{
+    /// <summary>
+    /// Interval kind of a workout segment.
+    /// </summary>
+    public enum WorkoutIntervalType
+    {
+    }
+}
