@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -14,11 +15,12 @@ namespace ArApp.Bff.Model.Content
 
         /// <summary>
         /// Parameters render as parameters[key]=value joined by &amp;; null or empty gives just
-        /// Path, e.g. "home" with {a:1} becomes "home?parameters[a]=1". Values are not URL-encoded.
+        /// Path, e.g. "home" with {a:1} becomes "home?parameters[a]=1". Values are URL-encoded, so
+        /// "&amp;", "#" or a space in a value stays part of it.
         /// </summary>
         public override string ToString()
             => Path + ((Parameters?.Count ?? 0) > 0 ?
-                "?" + string.Join("&", Parameters.Select(kv => $"parameters[{kv.Key}]={kv.Value}")) :
+                "?" + string.Join("&", Parameters.Select(kv => $"parameters[{kv.Key}]={Uri.EscapeDataString(kv.Value ?? string.Empty)}")) :
                 string.Empty);
     }
 }

@@ -22,9 +22,10 @@ namespace ArApp.Bff.Model.Response
         public decimal ElevationDifference { get; set; }
         /// <summary>
         /// Ascent is a view over ElevationDifference; the cast truncates toward zero, so 12.9 reads
-        /// as 12 and -3.7 as -3.
+        /// as 12 and -3.7 as -3. Setting the value it already reads keeps the fraction, so reading a
+        /// payload back does not cut ElevationDifference to whole meters.
         /// </summary>
-        public int Ascent { get => (int)ElevationDifference; set => ElevationDifference = value; }
+        public int Ascent { get => (int)ElevationDifference; set { if (value != Ascent) ElevationDifference = value; } }
         public double AverageGrade { get; set; }
         public double[] StartGpsLocation { get; set; }
         public double[] EndGpsLocation { get; set; }

@@ -23,6 +23,9 @@ public class ContentAddressTests
         };
 
         Assert.Equal("route/detail?parameters[route-id]=42&parameters[segment-id]=7", address.ToString());
+
+        address.Parameters = new Dictionary<string, string> { [ContentConstants.TrainingPlan.NameParam] = "Sweet Spot & VO2 #2" };
+        Assert.Equal("route/detail?parameters[training-plan-name]=Sweet%20Spot%20%26%20VO2%20%232", address.ToString());
     }
 
     [Fact]

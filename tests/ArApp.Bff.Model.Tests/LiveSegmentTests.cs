@@ -17,6 +17,9 @@ public class LiveSegmentTests
 
         var item = new LiveSegmentItemContractData { Ascent = 25 };
         Assert.Equal(25m, item.ElevationDifference);
+
+        var json = JsonConvert.SerializeObject(new LiveSegmentItemContractData { ElevationDifference = 12.9m });
+        Assert.Equal(12.9m, JsonConvert.DeserializeObject<LiveSegmentItemContractData>(json).ElevationDifference);
     }
 
     [Fact]
